@@ -1,0 +1,4 @@
+namespace MetroUiDemo.PanelFolder
+{
+    public delegate void FileMessageEventHandler(object sender, FileMessageEventArgs e);
+}

@@ -1,0 +1,9 @@
+namespace MetroUiDemo
+{
+    using LiveCharts;
+
+    public class graph
+    {
+        public SeriesCollection Series { get; set; }
+    }
+}
