@@ -18,6 +18,7 @@ using LiveCharts.Defaults;
 using LiveCharts.Geared;
 using LiveCharts.Helpers;
 using LiveCharts.Wpf;
+using MetroUiDemo.HelperFolder;
 
 namespace MetroUiDemo.PanelFolder
 {
@@ -57,7 +58,7 @@ namespace MetroUiDemo.PanelFolder
         string otdr8P0;
         double[] thirdSampleDouble = new double[0];
 
-        string ipAddress = "192.168.1.12";
+        string ipAddress = System.Configuration.ConfigurationManager.AppSettings["ipAddress"];
         DataTable dt = new DataTable();
 
         public USB usb;

@@ -1,4 +1,9 @@
 namespace MetroUiDemo.PanelFolder
 {
     public delegate void FileMessageEventHandler(object sender, FileMessageEventArgs e);
+
+    public class FileMessageEventArgs : System.EventArgs
+    {
+        public FileMessage fileMessage { get; set; }
+    }
 }

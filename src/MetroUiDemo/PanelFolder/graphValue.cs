@@ -16,6 +16,20 @@ namespace MetroUiDemo.PanelFolder
     public partial class graphValue
     {
         double[] tableLog;
+
+        /// <summary>
+        /// 对数表：下标为高出噪底的计数，值为 65535 - 1000 × dB，dB = 5·log10(下标)
+        /// </summary>
+        public graphValue()
+        {
+            tableLog = new double[65536];
+            tableLog[0] = 65535;
+            for (int i = 1; i < tableLog.Length; i++)
+            {
+                tableLog[i] = 65535 - 1000 * 5 * Math.Log10(i);
+            }
+        }
+
         public double[] graphValueDouble(double[] Buffer)
         {
             double ab = 0;

@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using MetroUiDemo.HelperFolder;
 
 namespace MetroUiDemo.PanelFolder
 {

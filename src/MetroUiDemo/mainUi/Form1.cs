@@ -5,6 +5,7 @@ using LiveCharts;
 using LiveCharts.Configurations;
 using LiveCharts.Wpf;
 using MetroUiDemo.PanelFolder;
+using MetroUiDemo.HelperFolder;
 using Brushes = System.Windows.Media.Brushes;
 using System.Collections.Generic;
 using System.Data;
@@ -41,7 +42,7 @@ namespace MetroUiDemo
 
         List<string> expressions = new List<string>();
         int count = 1;
-        string ipAddress = "192.168.1.12";
+        string ipAddress = System.Configuration.ConfigurationManager.AppSettings["ipAddress"];
 
         DataTable dt = new DataTable();
         double[] firstSampleDouble = new double[0];

@@ -21,6 +21,7 @@ using LiveCharts.Wpf;
 using System.Data.Common;
 using System.IO.Ports;
 using Microsoft.Win32;
+using MetroUiDemo.HelperFolder;
 
 namespace MetroUiDemo.PanelFolder
 {

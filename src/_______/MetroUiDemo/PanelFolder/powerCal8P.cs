@@ -5,6 +5,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
+using MetroUiDemo.HelperFolder;
 
 namespace MetroUiDemo.PanelFolder
 {
