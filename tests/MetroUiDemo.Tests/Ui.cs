@@ -85,6 +85,18 @@ namespace MetroUiDemo.Tests
             Do(() => Get<Control>(textBox).Text = text);
         }
 
+        /// <summary>Clicks the port list, which fills it as the panel does, and picks the port.</summary>
+        public string[] ChoosePort(string port)
+        {
+            return Do(() =>
+            {
+                ComboBox ports = Get<ComboBox>("portComboBox1");
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ports, new object[] { EventArgs.Empty });
+                ports.SelectedItem = port;
+                return ports.Items.Cast<string>().ToArray();
+            });
+        }
+
         /// <summary>Waits for the program's message box, reads it and presses its button.</summary>
         public string CloseBox(int seconds = 30)
         {
