@@ -53,13 +53,7 @@ namespace MetroUiDemo.Tests
                 {
                     ui.Click(button);
                 }
-                ui.Do(() =>
-                {
-                    RichTextBox box = ui.Get<RichTextBox>("richTextRecv");
-                    box.Text = "msh >sys get_language\n";
-                    box.SelectionStart = box.Text.Length;
-                    typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
-                });
+                ui.TypeLine("msh >sys get_language");
                 Device.Expect(mark, "otdr dac0 203", "otdr dac0 ok", "otdr vbra 473", "otdr vbracal 12", "otdr vol 22 0", "otdr cal 2", "otdr_info_list", "otdr cml 2100", "sys state", "sys get_language");
 
                 mark = Device.Mark();

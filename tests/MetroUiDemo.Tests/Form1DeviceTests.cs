@@ -43,13 +43,7 @@ namespace MetroUiDemo.Tests
                 {
                     ui.Click(button);
                 }
-                ui.Do(() =>
-                {
-                    RichTextBox box = ui.Get<RichTextBox>("richTextRecv");
-                    box.Text = "msh >sys get_language\n";
-                    box.SelectionStart = box.Text.Length;
-                    typeof(Control).GetMethod("OnKeyUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
-                });
+                ui.TypeLine("msh >sys get_language");
                 Device.Expect(mark, "ver", "version", "otdr dac0 201", "otdr dac0 ok", "otdr vbra 471", "otdr vol 21 0", "otdr cal 2", "otdr cal 2 1", "otdr cal 2 2",
                     "otdr_info_list", "otdr dac3nor 951", "otdr dac3nor ok", "otdr vbracal1550nor 31", "otdr vbracal1550att -51", "otdr vbracal1310 32", "read_temp", "sys state",
                     "otdr set 2 0", "otdr set 2 3", "sys get_language");

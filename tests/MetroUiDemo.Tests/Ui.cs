@@ -97,6 +97,18 @@ namespace MetroUiDemo.Tests
             });
         }
 
+        /// <summary>Types a line into the receive box and presses Enter.</summary>
+        public void TypeLine(string line)
+        {
+            Do(() =>
+            {
+                RichTextBox box = Get<RichTextBox>("richTextRecv");
+                box.Text = line + "\n";
+                box.SelectionStart = box.Text.Length;
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            });
+        }
+
         /// <summary>Waits for the program's message box, reads it and presses its button.</summary>
         public string CloseBox(int seconds = 30)
         {
