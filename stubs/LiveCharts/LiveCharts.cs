@@ -5,6 +5,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace LiveCharts
@@ -147,6 +148,27 @@ namespace LiveCharts.WinForms
         public bool DisableAnimations { get; set; }
         public TimeSpan AnimationsSpeed { get; set; }
         public ZoomingOptions Zoom { get; set; }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            BeginInvoke(new Action(StackUnderControlsBefore));
+        }
+
+        /// <summary>
+        /// Mono never maps a zero-sized window (an empty AutoSize label), so its parent's z-order pass
+        /// leaves such a window on top and stacks the control after it straight under it, over all the
+        /// rest. Once that pass is done, the chart goes under the last control before it that has a size.
+        /// </summary>
+        private void StackUnderControlsBefore()
+        {
+            Control above = Parent.Controls.Cast<Control>().TakeWhile(c => c != this).LastOrDefault(c => c.Visible && c.Width > 0 && c.Height > 0);
+            if (above != null)
+            {
+                MethodInfo setZOrder = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SetZOrder", BindingFlags.NonPublic | BindingFlags.Static);
+                setZOrder.Invoke(null, new object[] { Handle, above.Handle, false, false });
+            }
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

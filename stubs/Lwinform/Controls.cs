@@ -14,11 +14,29 @@ namespace Lwinform.Controls
         public bool UseSelectable { get; set; }
     }
 
+    /// <summary>
+    /// A flat button, drawn as the Metro button is: a thin border and a small bold label that fits a low button.
+    /// </summary>
     public class MetroButton : Button, IMetroControl
     {
+        public MetroButton()
+        {
+            Font = new Font(Font.FontFamily, 11f, FontStyle.Bold, GraphicsUnit.Pixel);
+        }
+
         public MetroThemeStyle Theme { get; set; }
         public MetroColorStyle Style { get; set; }
         public bool UseSelectable { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(BackColor);
+            using (Pen border = new Pen(ForeColor))
+            {
+                e.Graphics.DrawRectangle(border, 0, 0, Width - 1, Height - 1);
+            }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     public class MetroTextBox : TextBox, IMetroControl

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using LL_Controls.Controls;
 using Xunit;
 
@@ -19,7 +20,11 @@ namespace MetroUiDemo.Tests
         private static string Press(Ui ui, string button)
         {
             ui.Click(button);
-            return ui.CloseBox();
+            string text = ui.CloseBox();
+            // Bluetooth name and serial number: the panel's worker thread closes the port after its box.
+            Thread worker = ui.Get<Thread>("thread");
+            ui.WaitUntil(() => worker == null || !worker.IsAlive);
+            return text;
         }
 
         private static string SetButton(string wave)
