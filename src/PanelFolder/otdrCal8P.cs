@@ -32,6 +32,7 @@ namespace MetroUiDemo.PanelFolder
             InitializeComponent();
         }
         bool Listening = false;//是否没有执行完invoke相关操作
+        bool isClosing = false;//是否正在关闭串口
         #region serial port event
         private void buttonPort_Click(object sender, EventArgs e)
         {
@@ -47,7 +48,10 @@ namespace MetroUiDemo.PanelFolder
 
         void CloseSerial()
         {
+            isClosing = true;
+            while (Listening) Application.DoEvents();//等待接收事件用完界面
             sp.Close();
+            isClosing = false;
             buttonPort.Text = "打开串口";
         }
 
@@ -464,6 +468,7 @@ namespace MetroUiDemo.PanelFolder
         }
         private void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (isClosing) return;//正在关闭串口，不再等待界面
             if (!sp.IsOpen)
             {
                 MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK);

@@ -74,6 +74,10 @@ namespace MetroUiDemo.Tests
                 view = Press(ui, "metroButton_checkCal");
                 Assert.Contains("14900nm ： 0.00", view);
                 Assert.Equal(6, view.Split(new[] { "0.00" }, System.StringSplitOptions.None).Length - 1);
+
+                // A value the meter refuses (none typed) is a failure, though the echoed command holds a 0.
+                ui.Set("metroTextBox_1490", "");
+                Assert.Contains("失败", Press(ui, "metmetroButton_1490"));
             }
         }
 

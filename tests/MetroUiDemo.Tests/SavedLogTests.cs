@@ -119,5 +119,25 @@ namespace MetroUiDemo.Tests
                 Assert.Contains("当前已是第一行", ui.CloseBox());
             }
         }
+
+        [Fact]
+        public void ReviewAnswersWhileItListsALargeFolder()
+        {
+            string picked = Logs.Write(folder, "100p.txt", Logs.Hundred(First, Second));
+            for (int i = 0; i < 1500; i++)
+            {
+                Logs.Write(folder, "old/" + i + ".txt", "");
+            }
+            using (Ui ui = Ui.Panel("reviewCurve"))
+            {
+                DataGridView files = ui.Get<DataGridView>("dgViewFiles");
+                ui.Click("buttonReview");
+                ui.PickFile(picked);
+                ui.WaitUntil(() => files.Rows.Count > 1, 60);
+                Assert.True(ui.Do(() => files.Rows.Count) < 1502, "the window answered only once all 1501 files were listed");
+                ui.WaitUntil(() => Titles(ui).Length == 2, 60);
+                Assert.Equal(1502, ui.Do(() => files.Rows.Count));
+            }
+        }
     }
 }

@@ -318,9 +318,10 @@ namespace MetroUiDemo.PanelFolder
                 aTimer.Enabled = true;
 
 
+                DateTime end = DateTime.Now.AddMilliseconds(60000);
                 Task.Factory.StartNew(() =>
                 {
-                    while (true)
+                    while (DateTime.Now < end)
                     {
                         Thread.Sleep(100);
                         string sample1 = usb.ReadData();
@@ -331,7 +332,7 @@ namespace MetroUiDemo.PanelFolder
                             return;
                         }
                     }
-                }).Wait(60000);
+                }).Wait();
 
 
                 aTimer.Enabled = false;
@@ -609,9 +610,10 @@ namespace MetroUiDemo.PanelFolder
                         usb.SendData("version\r");
                         Thread.Sleep(200);
 
+                        DateTime end = DateTime.Now.AddMilliseconds(800);
                         Task.Factory.StartNew(() =>
                         {
-                            while (true)
+                            while (DateTime.Now < end)
                             {
                                 Thread.Sleep(100);
                                 string tempData = usb.ReadData();
@@ -627,7 +629,7 @@ namespace MetroUiDemo.PanelFolder
                                     return;
                                 }
                             }
-                        }).Wait(800);
+                        }).Wait();
 
                         
 
@@ -683,9 +685,10 @@ namespace MetroUiDemo.PanelFolder
                         Thread.Sleep(200);
 
                         int p_TotalNum = 0;
+                        DateTime end = DateTime.Now.AddMilliseconds(60000);
                         Task.Factory.StartNew(() =>
                         {
-                            while (true)
+                            while (DateTime.Now < end)
                             {
                                 Thread.Sleep(100);
                                 string sample1 = usb.ReadData();
@@ -698,15 +701,16 @@ namespace MetroUiDemo.PanelFolder
                                 }
 
                             }
-                        }).Wait(60000);
+                        }).Wait();
                         Thread.Sleep(200);
                         usb.SendData("otdr set 2 2\r");//otdr set 2
 
                         Thread.Sleep(200);
 
+                        end = DateTime.Now.AddMilliseconds(40000);
                         Task.Factory.StartNew(() =>
                         {
-                            while (true)
+                            while (DateTime.Now < end)
                             {
                                 Thread.Sleep(100);
                                 string sample = usb.ReadData();
@@ -717,7 +721,7 @@ namespace MetroUiDemo.PanelFolder
                                     return;
                                 }
                             }
-                        }).Wait(40000);
+                        }).Wait();
                         aTimer.Enabled = false;
                         aTimer.Stop();
                         ToggleProgressVisible(true);

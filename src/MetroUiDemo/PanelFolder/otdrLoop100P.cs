@@ -305,14 +305,15 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 //get第一次曲线
+                DateTime end = DateTime.Now.AddMilliseconds(20000);
                 Task task = Task.Factory.StartNew(() =>
                 {
-                    while (true)
+                    while (DateTime.Now < end)
                     {
                         Thread.Sleep(100);
                         string msg = usb.ReadData();//高速读取需要线程
                         sampleTemp += msg;
-                        sampleTemp2 += sampleTemp.Replace("\0", "").Replace("\r", " ");
+                        sampleTemp2 += msg.Replace("\0", "").Replace("\r", " ");
                         this.Invoke(new Action(() => 
                         {
                             richTextRecv.AppendText(msg);
@@ -322,7 +323,7 @@ namespace MetroUiDemo.PanelFolder
                             break;
                     }
                 });
-                task.Wait(20000);
+                task.Wait();
 
                 string TuNiu = sampleTemp.Replace("\0", "").Replace("\r", " ");
                 logSave_100P(TuNiu);

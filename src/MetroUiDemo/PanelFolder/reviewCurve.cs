@@ -263,7 +263,10 @@ namespace MetroUiDemo.PanelFolder
         private void MainForm_fileMessageEventHandler(object sender, FileMessageEventArgs e)
         {
             FileMessage fileMessage = e.fileMessage;
-            this.dgViewFiles.Rows.Add(fileMessage.intCount, fileMessage.strFileName, fileMessage.strFileType, fileMessage.strFilePath);
+            this.Invoke(new Action(() =>
+            {
+                this.dgViewFiles.Rows.Add(fileMessage.intCount, fileMessage.strFileName, fileMessage.strFileType, fileMessage.strFilePath);
+            }));
         }
 
         List<string> lstTypes = null;
@@ -306,7 +309,14 @@ namespace MetroUiDemo.PanelFolder
 
             for (int i = 0; i < strDirs.Length; i++)
             {
-                await GetFiles(strDirs[i]);
+                try
+                {
+                    await GetFiles(strDirs[i]);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    //无权限的子文件夹不列出
+                }
             }
 
             return await Task.Run(() =>
@@ -484,7 +494,7 @@ namespace MetroUiDemo.PanelFolder
                 string txtPath = Path.GetDirectoryName(openFileDialog.FileName);
                 this.fileMessageEventHandler -= new FileMessageEventHandler(MainForm_fileMessageEventHandler);
                 this.fileMessageEventHandler += new FileMessageEventHandler(MainForm_fileMessageEventHandler);
-                await GetFiles(txtPath);
+                await Task.Run(() => GetFiles(txtPath));
                 string fileName = openFileDialog.FileName.ToString();
 
                 if (selectStyle.Checked)

@@ -37,6 +37,7 @@ namespace MetroUiDemo
         #region 变量
         SerialPort sp = new SerialPort();
         private bool Listening = false;//是否没有执行完invoke相关操作 
+        private bool isClosing = false;//是否正在关闭串口
         private bool isOpen = false;
         private List<string> portnameList = new List<string>();
 
@@ -145,6 +146,7 @@ namespace MetroUiDemo
 
         private void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+                if (isClosing) return;//正在关闭串口，不再等待界面
                 if (sp.IsOpen)
                 
                 {
@@ -546,7 +548,10 @@ WAN 通信失败
         //关闭串口
         private void CloseSerial()
         {
+            isClosing = true;
+            while (Listening) Application.DoEvents();//等待接收事件用完界面
             sp.Close();
+            isClosing = false;
             metroButton2.Text = "打开串口";
         }
 
@@ -1148,6 +1153,7 @@ WAN 通信失败
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+                CloseSerial();
                 sp.Dispose();
         }
 

@@ -485,9 +485,11 @@ namespace MetroUiDemo.PanelFolder
         }
 
         bool Listening = false;
+        bool isClosing = false;//是否正在关闭串口
 
         private void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            if (isClosing) return;//正在关闭串口，不再等待界面
             if (sp.IsOpen)
             {
                 try
@@ -701,7 +703,10 @@ namespace MetroUiDemo.PanelFolder
         private void CloseSerial()
         {
 
+            isClosing = true;
+            while (Listening) Application.DoEvents();//等待接收事件用完界面
             sp.Close();
+            isClosing = false;
             buttonPort.Text = "打开串口";
 
         }
@@ -748,7 +753,7 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 sp.Write("\r\nsys state\r");
-                Thread.Sleep(500);
+                usb.Delay(500);
                 Invoke(new Action(() =>
                 {
                     var richTextRecvText = richTextRecv.Text;

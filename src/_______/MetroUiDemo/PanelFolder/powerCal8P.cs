@@ -430,9 +430,10 @@ namespace MetroUiDemo.PanelFolder
             {
                 string msg = "";
                 int i = 0;
+                DateTime end = DateTime.Now.AddMilliseconds(2000);
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
-                    while (true)
+                    while (DateTime.Now < end)
                     {
                         Thread.Sleep(100);
                         string strTemp = usb.ReadData();
@@ -443,7 +444,7 @@ namespace MetroUiDemo.PanelFolder
                         }
                     }
                     return;
-                }).Wait(2000);
+                }).Wait();
                 if (msg.Contains("ok"))
                 {
                     MetroMessageBox.Show(this, "\r\n\r\n成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -664,7 +665,7 @@ namespace MetroUiDemo.PanelFolder
                 System.Threading.Thread.Sleep(800);
                 int i = 0;
                 str1 = usb.ReadData();
-                if (str1.Contains("ok") == true || str1.Contains("0") == true)
+                if (str1.Contains("ok") == true)
                 {
                     MetroMessageBox.Show(this, "\r\n\r\n成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
