@@ -254,7 +254,7 @@ namespace MetroUiDemo.PanelFolder
             }
             else
             {
-                this.dgViewFiles.Rows.Add(fileMessage.intCount, fileMessage.strFilePath, fileMessage.strFileName, fileMessage.strFileType);
+                this.dgViewFiles.Rows.Add(fileMessage.intCount, fileMessage.strFileName, fileMessage.strFileType, fileMessage.strFilePath);
             }
         }
 
@@ -263,10 +263,7 @@ namespace MetroUiDemo.PanelFolder
         private void MainForm_fileMessageEventHandler(object sender, FileMessageEventArgs e)
         {
             FileMessage fileMessage = e.fileMessage;
-            this.Invoke(new Action(() =>
-            {
-                this.dgViewFiles.Rows.Add(fileMessage.intCount, fileMessage.strFileName, fileMessage.strFileType, fileMessage.strFilePath);
-            }));
+            SetDataGridView(fileMessage);
         }
 
         List<string> lstTypes = null;
