@@ -27,11 +27,6 @@ namespace MetroUiDemo.Tests
             return text;
         }
 
-        private static string SetButton(string wave)
-        {
-            return (wave == "1490" ? "metmetroButton_" : "metroButton_") + wave;
-        }
-
         [Fact]
         public void LanguageIsViewedAndSet()
         {
@@ -52,7 +47,7 @@ namespace MetroUiDemo.Tests
                 for (int i = 0; i < Waves.Length; i++)
                 {
                     ui.Set("metroTextBox_" + Waves[i], "1." + (i + 1) + (i + 1));
-                    Assert.Contains("成功", Press(ui, SetButton(Waves[i])));
+                    Assert.Contains("成功", Press(ui, "metroButton_" + Waves[i]));
                 }
                 string view = Press(ui, "metroButton_checkCal");
                 Assert.Contains("1270nm 突发光： 1.11；   1270nm 连续光： 1.22", view);
@@ -64,12 +59,12 @@ namespace MetroUiDemo.Tests
                 Assert.Contains("成功", Press(ui, "metroButton_saveCal"));
                 foreach (string wave in Waves)
                 {
-                    Assert.Contains("成功", Press(ui, SetButton(wave) + "Reset"));
+                    Assert.Contains("成功", Press(ui, "metroButton_" + wave + "Reset"));
                 }
                 Device.Expect(mark, "cal save", "cal reset all_1270 0", "cal reset 1270 0", "cal reset all_1310 0", "cal reset 1310 0", "cal reset 1490 0", "cal reset 1577 0");
 
                 ui.Set("metroTextBox_1490", "2.5");
-                Assert.Contains("成功", Press(ui, "metmetroButton_1490"));
+                Assert.Contains("成功", Press(ui, "metroButton_1490"));
                 Assert.Contains("成功", Press(ui, "metroButton_resetCal"));
                 view = Press(ui, "metroButton_checkCal");
                 Assert.Contains("14900nm ： 0.00", view);
@@ -77,7 +72,7 @@ namespace MetroUiDemo.Tests
 
                 // A value the meter refuses (none typed) is a failure, though the echoed command holds a 0.
                 ui.Set("metroTextBox_1490", "");
-                Assert.Contains("失败", Press(ui, "metmetroButton_1490"));
+                Assert.Contains("失败", Press(ui, "metroButton_1490"));
             }
         }
 

@@ -25,7 +25,7 @@ namespace MetroUiDemo.PanelFolder
             this.metroButton_btMAC = new Lwinform.Controls.MetroButton();
             this.metroTextBox_btMAC = new Lwinform.Controls.MetroTextBox();
             this.metroButton_1577Reset = new Lwinform.Controls.MetroButton();
-            this.metmetroButton_1490Reset = new Lwinform.Controls.MetroButton();
+            this.metroButton_1490Reset = new Lwinform.Controls.MetroButton();
             this.metroButton_1310ContinuousReset = new Lwinform.Controls.MetroButton();
             this.metroButton_1310BurstReset = new Lwinform.Controls.MetroButton();
             this.metroButton_1270ContinuousReset = new Lwinform.Controls.MetroButton();
@@ -38,7 +38,7 @@ namespace MetroUiDemo.PanelFolder
             this.metroButton_checkCal = new Lwinform.Controls.MetroButton();
             this.metroButton_saveCal = new Lwinform.Controls.MetroButton();
             this.metroButton_1577 = new Lwinform.Controls.MetroButton();
-            this.metmetroButton_1490 = new Lwinform.Controls.MetroButton();
+            this.metroButton_1490 = new Lwinform.Controls.MetroButton();
             this.metroTextBox_1577 = new Lwinform.Controls.MetroTextBox();
             this.metroTextBox_1490 = new Lwinform.Controls.MetroTextBox();
             this.ucSplitLabel4 = new LL_Controls.Controls.UCSplitLabel();
@@ -96,7 +96,7 @@ namespace MetroUiDemo.PanelFolder
             this.panel1.Controls.Add(this.metroButton_btMAC);
             this.panel1.Controls.Add(this.metroTextBox_btMAC);
             this.panel1.Controls.Add(this.metroButton_1577Reset);
-            this.panel1.Controls.Add(this.metmetroButton_1490Reset);
+            this.panel1.Controls.Add(this.metroButton_1490Reset);
             this.panel1.Controls.Add(this.metroButton_1310ContinuousReset);
             this.panel1.Controls.Add(this.metroButton_1310BurstReset);
             this.panel1.Controls.Add(this.metroButton_1270ContinuousReset);
@@ -109,7 +109,7 @@ namespace MetroUiDemo.PanelFolder
             this.panel1.Controls.Add(this.metroButton_checkCal);
             this.panel1.Controls.Add(this.metroButton_saveCal);
             this.panel1.Controls.Add(this.metroButton_1577);
-            this.panel1.Controls.Add(this.metmetroButton_1490);
+            this.panel1.Controls.Add(this.metroButton_1490);
             this.panel1.Controls.Add(this.metroTextBox_1577);
             this.panel1.Controls.Add(this.metroTextBox_1490);
             this.panel1.Controls.Add(this.ucSplitLabel4);
@@ -216,15 +216,15 @@ namespace MetroUiDemo.PanelFolder
             this.metroButton_1577Reset.UseSelectable = true;
             this.metroButton_1577Reset.Click += new System.EventHandler(this.metroButton_1577Reset_Click);
             // 
-            // metmetroButton_1490Reset
+            // metroButton_1490Reset
             // 
-            this.metmetroButton_1490Reset.Location = new System.Drawing.Point(144, 445);
-            this.metmetroButton_1490Reset.Name = "metmetroButton_1490Reset";
-            this.metmetroButton_1490Reset.Size = new System.Drawing.Size(50, 23);
-            this.metmetroButton_1490Reset.TabIndex = 105;
-            this.metmetroButton_1490Reset.Text = "复位";
-            this.metmetroButton_1490Reset.UseSelectable = true;
-            this.metmetroButton_1490Reset.Click += new System.EventHandler(this.metmetroButton_1490Reset_Click);
+            this.metroButton_1490Reset.Location = new System.Drawing.Point(144, 445);
+            this.metroButton_1490Reset.Name = "metroButton_1490Reset";
+            this.metroButton_1490Reset.Size = new System.Drawing.Size(50, 23);
+            this.metroButton_1490Reset.TabIndex = 105;
+            this.metroButton_1490Reset.Text = "复位";
+            this.metroButton_1490Reset.UseSelectable = true;
+            this.metroButton_1490Reset.Click += new System.EventHandler(this.metroButton_1490Reset_Click);
             // 
             // metroButton_1310ContinuousReset
             // 
@@ -369,15 +369,15 @@ namespace MetroUiDemo.PanelFolder
             this.metroButton_1577.UseSelectable = true;
             this.metroButton_1577.Click += new System.EventHandler(this.metroButton_1577_Click);
             // 
-            // metmetroButton_1490
+            // metroButton_1490
             // 
-            this.metmetroButton_1490.Location = new System.Drawing.Point(88, 445);
-            this.metmetroButton_1490.Name = "metmetroButton_1490";
-            this.metmetroButton_1490.Size = new System.Drawing.Size(50, 23);
-            this.metmetroButton_1490.TabIndex = 92;
-            this.metmetroButton_1490.Text = "1490nm";
-            this.metmetroButton_1490.UseSelectable = true;
-            this.metmetroButton_1490.Click += new System.EventHandler(this.metmetroButton_1490_Click);
+            this.metroButton_1490.Location = new System.Drawing.Point(88, 445);
+            this.metroButton_1490.Name = "metroButton_1490";
+            this.metroButton_1490.Size = new System.Drawing.Size(50, 23);
+            this.metroButton_1490.TabIndex = 92;
+            this.metroButton_1490.Text = "1490nm";
+            this.metroButton_1490.UseSelectable = true;
+            this.metroButton_1490.Click += new System.EventHandler(this.metroButton_1490_Click);
             // 
             // metroTextBox_1577
             // 
@@ -799,7 +799,7 @@ namespace MetroUiDemo.PanelFolder
         private Lwinform.Controls.MetroButton metroButton_checkCal;
         private Lwinform.Controls.MetroButton metroButton_saveCal;
         private Lwinform.Controls.MetroButton metroButton_1577;
-        private Lwinform.Controls.MetroButton metmetroButton_1490;
+        private Lwinform.Controls.MetroButton metroButton_1490;
         private Lwinform.Controls.MetroTextBox metroTextBox_1577;
         private Lwinform.Controls.MetroTextBox metroTextBox_1490;
         private LL_Controls.Controls.UCSplitLabel ucSplitLabel4;
@@ -825,7 +825,7 @@ namespace MetroUiDemo.PanelFolder
         private Lwinform.Controls.MetroUserControl metroUserControl1;
         private Lwinform.Controls.MetroButton metroButton_1310Continuous;
         private Lwinform.Controls.MetroButton metroButton_1577Reset;
-        private Lwinform.Controls.MetroButton metmetroButton_1490Reset;
+        private Lwinform.Controls.MetroButton metroButton_1490Reset;
         private Lwinform.Controls.MetroButton metroButton_1310ContinuousReset;
         private Lwinform.Controls.MetroButton metroButton_1310BurstReset;
         private Lwinform.Controls.MetroButton metroButton_1270ContinuousReset;

@@ -53,7 +53,7 @@ namespace MetroUiDemo.PanelFolder
                 metroButton_1270Continuous.Enabled = !value;
                 metroButton_1310Burst.Enabled = !value;
                 metroButton_1310Continuous.Enabled = !value;
-                metmetroButton_1490.Enabled = !value;
+                metroButton_1490.Enabled = !value;
                 metroButton_1577.Enabled = !value;
                 metroButton_bluetooth.Enabled = !value;
                 metroButton_saveCal.Enabled = !value;
@@ -403,7 +403,7 @@ namespace MetroUiDemo.PanelFolder
         /// <summary>
         /// 1490的方法
         /// </summary>
-        private void metmetroButton_1490_Click(object sender, EventArgs e)
+        private void metroButton_1490_Click(object sender, EventArgs e)
         {
             waveReset("cal set_1490 " + metroTextBox_1490.Text + "\r\n");
         }
@@ -639,7 +639,7 @@ namespace MetroUiDemo.PanelFolder
         /// <summary>
         /// 1490校准复位
         /// </summary>
-        private void metmetroButton_1490Reset_Click(object sender, EventArgs e)
+        private void metroButton_1490Reset_Click(object sender, EventArgs e)
         {
             waveReset("cal reset 1490 0\r\n");
         }
