@@ -19,7 +19,6 @@ using Lwinform.Components;
 using LiveCharts.Definitions.Series;
 using LiveCharts.Wpf;
 using System.Data.Common;
-using System.IO.Ports;
 using Microsoft.Win32;
 using MetroUiDemo.HelperFolder;
 

@@ -129,7 +129,6 @@ namespace MetroUiDemo.PanelFolder
         {
             OpenPort();
             string str = "";
-            string msd = "";
             if (!isOpen)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n请先打开串口", "信息提示", MessageBoxButtons.OK);
@@ -138,7 +137,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData("sys get_language\r");
                 System.Threading.Thread.Sleep(500);
-                int i = 0;
                 str = usb.ReadData();
                 if (str.Replace("\0", " ").Replace("\r", " ").Contains("CHINESE"))
                 {
@@ -166,7 +164,6 @@ namespace MetroUiDemo.PanelFolder
         public void GetData_foh8p_language()
         {
             string msg = "";
-            int i = 0;
             System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
             {
                 while (true)
@@ -201,7 +198,6 @@ namespace MetroUiDemo.PanelFolder
         {
             OpenPort();
             string str = "";
-            string msd = "";
             if (!isOpen)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n请先打开串口", "信息提示", MessageBoxButtons.OK);
@@ -210,7 +206,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData("sys language 0\r");
                 System.Threading.Thread.Sleep(500);
-                int i = 0;
                 str = usb.ReadData();
                 if (str.Contains("ok"))
                 {
@@ -236,7 +231,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
                     while (true)
@@ -259,7 +253,7 @@ namespace MetroUiDemo.PanelFolder
                     MetroMessageBox.Show(this, "\r\n\r\n语言设置失败，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -279,7 +273,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData("sys language 1\r");
                 System.Threading.Thread.Sleep(500);
-                int i = 0;
                 str = usb.ReadData();
                 if (str.Contains("ok"))
                 {
@@ -305,7 +298,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
                     while (true)
@@ -328,7 +320,7 @@ namespace MetroUiDemo.PanelFolder
                     MetroMessageBox.Show(this, "\r\n\r\n语言设置失败，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -344,7 +336,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
                     while (true)
@@ -367,7 +358,7 @@ namespace MetroUiDemo.PanelFolder
                     MetroMessageBox.Show(this, "\r\n\r\n光功率校准失败", "信息提示", MessageBoxButtons.OK);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -429,7 +420,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 DateTime end = DateTime.Now.AddMilliseconds(2000);
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
@@ -455,7 +445,7 @@ namespace MetroUiDemo.PanelFolder
                 }
                 ClosePort();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -475,7 +465,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData("sys cal\r");
                 System.Threading.Thread.Sleep(800);
-                int i = 0;
                 str = usb.ReadData();
                 if (str.Contains("dbm_cal_1577"))
                 {
@@ -508,7 +497,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
                     while (true)
@@ -540,7 +528,7 @@ namespace MetroUiDemo.PanelFolder
                     MetroMessageBox.Show(this, "\r\n\r\n失败", "信息提示", MessageBoxButtons.OK);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -579,7 +567,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 string msg = "";
-                int i = 0;
                 System.Threading.Tasks.Task.Factory.StartNew(() => //固定监测线程方式
                 {
                     while (true)
@@ -603,7 +590,7 @@ namespace MetroUiDemo.PanelFolder
                     MetroMessageBox.Show(this, "\r\n\r\n失败", "信息提示", MessageBoxButtons.OK);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n设置超时，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
             }
@@ -663,7 +650,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData(str);
                 System.Threading.Thread.Sleep(800);
-                int i = 0;
                 str1 = usb.ReadData();
                 if (str1.Contains("ok") == true)
                 {
@@ -702,7 +688,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData("sys read mac 0\r");
                 System.Threading.Thread.Sleep(500);
-                int i = 0;
                 str = usb.ReadData().Replace("sys read mac 0", "").Replace("msh >", "").Replace("MAC is:", "");
                 MetroMessageBox.Show(this, "\r\n序列号：\r\n" + str, "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ClosePort();
@@ -744,7 +729,6 @@ namespace MetroUiDemo.PanelFolder
         private void setAllConfig(string str)
         {
             OpenPort();
-            string str1 = "";
             if (!isOpen)
             {
                 MetroMessageBox.Show(this, "\r\n\r\n请先打开串口", "信息提示", MessageBoxButtons.OK);
@@ -800,7 +784,6 @@ namespace MetroUiDemo.PanelFolder
                 //查看光功率校准值
                 usb.SendData("sys cal\r");
                 System.Threading.Thread.Sleep(800);
-                int i = 0;
                 str = usb.ReadData();
                 if (str.Contains("dbm_cal_1577"))
                 {

@@ -307,7 +307,6 @@ namespace MetroUiDemo.PanelFolder
             try
             {
 
-                int p_TotalNum = 0;
                 ToggleProgressValue(0);
                 ToggleProgressVisible(false);
 
@@ -443,7 +442,7 @@ namespace MetroUiDemo.PanelFolder
 
                 ClosePort();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 ClosePort();
                 MetroMessageBox.Show(this, "\r\n\r\n采样超时，请检查设备状况是否良好", "Error", MessageBoxButtons.OK);
@@ -534,7 +533,6 @@ namespace MetroUiDemo.PanelFolder
                 {
                     usb.SendData("ver\r");
                     Thread.Sleep(400);
-                    int p_TotalNum = 0;
                     version = usb.ReadData();
                     if (version.Contains("PAM3001"))
                     {
@@ -649,7 +647,7 @@ namespace MetroUiDemo.PanelFolder
 
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 ClosePort();
                 MetroMessageBox.Show(this, "\r\n\r\n读取版本出错", "信息提示", MessageBoxButtons.OK);
@@ -684,7 +682,6 @@ namespace MetroUiDemo.PanelFolder
 
                         Thread.Sleep(200);
 
-                        int p_TotalNum = 0;
                         DateTime end = DateTime.Now.AddMilliseconds(60000);
                         Task.Factory.StartNew(() =>
                         {
@@ -860,7 +857,7 @@ namespace MetroUiDemo.PanelFolder
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 ClosePort();
                 MetroMessageBox.Show(this, "\r\n\r\n请反馈加载曲线出错\r\n或者请重新加载数据", "信息提示", MessageBoxButtons.OK);
@@ -1127,7 +1124,6 @@ namespace MetroUiDemo.PanelFolder
                     {
                         usb.SendData("ver\r");
                         Thread.Sleep(400);
-                        int p_TotalNum = 0;
                         version = usb.ReadData();
                         if (version.Contains("PAM3001"))
                         {
