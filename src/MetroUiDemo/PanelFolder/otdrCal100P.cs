@@ -107,7 +107,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                bool Com = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool Com = usb.SetCom(portComboBox1.Text, 115200);
                 if (Com == true)
                 {
                     isOpen = true;
@@ -190,9 +190,9 @@ namespace MetroUiDemo.PanelFolder
             {
                 try
                 {
-                    sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text.ToString() + "\r");
+                    sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text + "\r");
                     Thread.Sleep(500);
-                    sp.Write("\r\notdr vbracal " + TextBox_vbracal.Text.ToString() + "\r");
+                    sp.Write("\r\notdr vbracal " + TextBox_vbracal.Text + "\r");
 
                 }
                 catch
@@ -349,7 +349,7 @@ namespace MetroUiDemo.PanelFolder
         {
             Invoke(new Action(() =>
               {
-                  logSave(DateTime.Now.ToString() + richTextRecv.Text.ToString());
+                  logSave(DateTime.Now.ToString() + richTextRecv.Text);
               }));
 
             RadioALLSeries.Visible
@@ -360,7 +360,7 @@ namespace MetroUiDemo.PanelFolder
             cartesianChart2.Series.Clear();
             try
             {
-                string stringLog = richTextRecv.Text.ToString().Replace("\n", " ").Replace("\r", " ").Replace("\0", " ");
+                string stringLog = richTextRecv.Text.Replace("\n", " ").Replace("\r", " ").Replace("\0", " ");
 
                 string first = Substring(stringLog, "#####APD_OK#####", "datalength");
                 var first1 = first.Replace("\n", " ");
@@ -553,13 +553,11 @@ namespace MetroUiDemo.PanelFolder
                             var strCMD = richTextRecv.Lines[lineIndex - 1] + "\r";
                             if (strCMD.Contains("msh >"))
                             {
-                                var strCMD1 = strCMD.Remove(0, 5);
-                                sp.Write(strCMD1);
+                                sp.Write(strCMD.Remove(0, 5));
                             }
                             else
                             {
-                                var strCMD2 = strCMD;
-                                sp.Write(strCMD2);
+                                sp.Write(strCMD);
                             }
                         }
                     }
@@ -590,7 +588,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
             }
-            Log newlog = new Log("\\OTDRCAL-100P\\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+            Log newlog = new Log("\\OTDRCAL-100P\\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
             newlog.WriteEntry("\r\n" + log + "\r\n");
         }
 
@@ -605,8 +603,8 @@ namespace MetroUiDemo.PanelFolder
             {
                 try
                 {
-                    sp.Write("\r\notdr cml " + TextBox_NoiseLevel.Text.ToString() + "\r");
-                    logSave("otdr cml " + TextBox_NoiseLevel.Text.ToString() + "\r");
+                    sp.Write("\r\notdr cml " + TextBox_NoiseLevel.Text + "\r");
+                    logSave("otdr cml " + TextBox_NoiseLevel.Text + "\r");
                 }
                 catch
                 {
@@ -691,8 +689,7 @@ namespace MetroUiDemo.PanelFolder
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 StreamReader sr = new StreamReader(openFileDialog.FileName, Encoding.Default);
-                string data = openFileDialog.FileName.ToString() + "\r\n" + sr.ReadToEnd();
-                richTextRecv.Text = data;
+                richTextRecv.Text = openFileDialog.FileName + "\r\n" + sr.ReadToEnd();
                 sr.Close();
             }
         }
@@ -714,7 +711,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                sp.PortName = portComboBox1.Text.ToString();
+                sp.PortName = portComboBox1.Text;
                 sp.BaudRate = 115200;
                 if (sp.IsOpen)
                 {
@@ -755,8 +752,7 @@ namespace MetroUiDemo.PanelFolder
                 usb.Delay(500);
                 Invoke(new Action(() =>
                 {
-                    var richTextRecvText = richTextRecv.Text;
-                    string temp = Substring(richTextRecvText, "board_temperate =", "battary_volatge").Trim();
+                    string temp = Substring(richTextRecv.Text, "board_temperate =", "battary_volatge").Trim();
                     metroTextBoxLOG.Text= metroTextBoxLOG.Text+"___"+ temp;
                 }));
             }
@@ -776,9 +772,9 @@ namespace MetroUiDemo.PanelFolder
             {
                 try
                 {
-                    sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text.ToString() + "\r");
+                    sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text + "\r");
                     Thread.Sleep(500);
-                    sp.Write("\r\notdr vbracal " + TextBox_vbracal.Text.ToString() + "\r");
+                    sp.Write("\r\notdr vbracal " + TextBox_vbracal.Text + "\r");
                     Thread.Sleep(500);
 
                     sp.Write("\r\notdr dac0 " + metroTextBox_DAC.Num.ToString() + "\r");

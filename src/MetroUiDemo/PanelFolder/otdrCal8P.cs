@@ -134,7 +134,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
             }
-            Log logFile = new Log(@"\OTDRCAL-8P\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+            Log logFile = new Log(@"\OTDRCAL-8P\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
             logFile.WriteEntry("\r\n" + log + "\r\n");
         }
 
@@ -154,7 +154,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                sp.Write("otdr vbra " + metroTextBox_vbra.Text.ToString() + "\r");
+                sp.Write("otdr vbra " + metroTextBox_vbra.Text + "\r");
             }
             catch
             {
@@ -212,15 +212,15 @@ namespace MetroUiDemo.PanelFolder
             try
             {
                 sp.Write("\r");
-                sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text.ToString() + "\r");
+                sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text + "\r");
                 System.Threading.Thread.Sleep(500);
                 sp.Write("\r\n");
-                sp.Write("otdr vbracal1550nor " + metroTextBox_vbracal1550nor.Text.ToString() + "\r");
+                sp.Write("otdr vbracal1550nor " + metroTextBox_vbracal1550nor.Text + "\r");
                 System.Threading.Thread.Sleep(500);
                 sp.Write("\r\n");
-                sp.Write("otdr vbracal1550att " + metroTextBox_vbracal1550att.Text.ToString() + "\r");
+                sp.Write("otdr vbracal1550att " + metroTextBox_vbracal1550att.Text + "\r");
                 sp.Write("\r\n");
-                sp.Write("otdr vbracal1310 " + metroTextBox_vbracal1310.Text.ToString() + "\r");
+                sp.Write("otdr vbracal1310 " + metroTextBox_vbracal1310.Text + "\r");
             }
             catch
             {
@@ -304,16 +304,15 @@ namespace MetroUiDemo.PanelFolder
             {
                 this.Invoke(new Action(() =>
                 {
-                    logSave(DateTime.Now.ToString() + richTextRecv.Text.ToString());
+                    logSave(DateTime.Now.ToString() + richTextRecv.Text);
                 }));
                 radioAllSeries8p.Visible = radioNormal1550Series8p.Visible = radioAttenuation1550Series8p.Visible = false;
                 cartesianChart2.Series.Clear();
-                string stemp = richTextRecv.Text.ToString().Replace("\n", " ");
+                string stemp = richTextRecv.Text.Replace("\n", " ");
                 if (SubstringCount(stemp, "#####LOG_START#####") == 1)
                 {
                     string sst1 = Substring(stemp, "#####LOG_START#####", "Vbr_Current_Keep");
-                    string s1 = sst1;
-                    string[] s2 = s1.Split(' ');
+                    string[] s2 = sst1.Split(' ');
                     List<string> listOne = new List<string>();
                     foreach (string a in s2)
                     {
@@ -350,8 +349,8 @@ namespace MetroUiDemo.PanelFolder
                 if (SubstringCount(stemp, "#####LOG_START#####") == 2)
                 {
                     string[] sArraySplit = System.Text.RegularExpressions.Regex.Split(stemp, "#####LOG_START#####", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    string first = String.Join(" ", new string[] { sArraySplit[1] });
-                    string second = String.Join(" ", new string[] { sArraySplit[2] });
+                    string first = sArraySplit[1];
+                    string second = sArraySplit[2];
                     string sst1 = Substring(first, " ", "Vbr_Current_Keep");
                     string sst2 = Substring(second, " ", "Vbr_Current_Keep");
 
@@ -650,7 +649,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 StreamReader sr = new StreamReader(fd.FileName, System.Text.Encoding.Default);
 
-                richTextRecv.Text = fd.FileName.ToString() + "\r\n" + sr.ReadToEnd();//ReadToEnd()表示读取所有
+                richTextRecv.Text = fd.FileName + "\r\n" + sr.ReadToEnd();//ReadToEnd()表示读取所有
                 sr.Close();
             }
         }

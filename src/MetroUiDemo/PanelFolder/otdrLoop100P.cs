@@ -110,7 +110,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                bool flag = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool flag = usb.SetCom(portComboBox1.Text, 115200);
                 if (flag)
                 {
                     isOpen = true;
@@ -195,7 +195,7 @@ namespace MetroUiDemo.PanelFolder
                 metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
             }
             //保存LOG
-            Log MyLog = new Log(@"\OTDRCAL-100P\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + @".txt");
+            Log MyLog = new Log(@"\OTDRCAL-100P\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + @".txt");
             MyLog.WriteEntry("\r\n" + log + "\r\n");
         }
 
@@ -386,9 +386,9 @@ namespace MetroUiDemo.PanelFolder
 
                 secondCurveAverage = secondCurveAverageDouble / 10;
 
-                secondCurvePeak = secondCurveDouble.Select(mm => mm).Max();
+                secondCurvePeak = secondCurveDouble.Max();
 
-                firstCurvePeak = firstCurveDouble.Select(mm => mm).Max();
+                firstCurvePeak = firstCurveDouble.Max();
                
                 listAttenuationCurvePeak.Add(firstCurvePeak);
                 listNormalCurveAverage.Add(secondCurveAverage);
@@ -424,7 +424,7 @@ namespace MetroUiDemo.PanelFolder
                         metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
                     }
                     //保存LOG
-                    Log MyLog = new Log(@"\other\otdr-100P\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + @".txt");
+                    Log MyLog = new Log(@"\other\otdr-100P\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + @".txt");
                     MyLog.WriteEntry("\r\n" + log + "\r\n");
                 }
                 catch { }
@@ -437,7 +437,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 try
                 {
-                    Log MyLog = new Log(@"\other\otdr-100P\slog\" + metroTextBoxLOG.Text.ToString() + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh") + @".txt");
+                    Log MyLog = new Log(@"\other\otdr-100P\slog\" + metroTextBoxLOG.Text + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh") + @".txt");
                     MyLog.WriteEntry("\r\n" + log + "\r\n");
                 }
                 catch { }

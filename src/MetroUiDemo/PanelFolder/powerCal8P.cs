@@ -74,7 +74,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                bool status = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool status = usb.SetCom(portComboBox1.Text, 115200);
                 if (status)
                 {
                     isOpen = true;
@@ -96,7 +96,7 @@ namespace MetroUiDemo.PanelFolder
         {
             if (!isOpen)//打开串口
             {
-                bool status = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool status = usb.SetCom(portComboBox1.Text, 115200);
                 if (status)
                 {
                     isOpen = true;

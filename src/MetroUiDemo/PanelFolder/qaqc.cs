@@ -67,7 +67,7 @@ namespace MetroUiDemo.PanelFolder
         {
             if (!isOpen)
             {
-                bool p_Getusb = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool p_Getusb = usb.SetCom(portComboBox1.Text, 115200);
                 if (p_Getusb)
                 {
                     isOpen = true;
@@ -100,7 +100,7 @@ namespace MetroUiDemo.PanelFolder
         {
             try
             {
-                bool p_Getusb = usb.SetCom(portComboBox1.Text.ToString(), 115200);
+                bool p_Getusb = usb.SetCom(portComboBox1.Text, 115200);
                 if (p_Getusb)
                 {
                     isOpen = true;
@@ -689,7 +689,7 @@ namespace MetroUiDemo.PanelFolder
                             {
                                 Thread.Sleep(100);
                                 string sample1 = usb.ReadData();
-                                otdr8P0 += sample1.Replace("\0", "").Replace("\r", " "); ;
+                                otdr8P0 += sample1.Replace("\0", "").Replace("\r", " ");
 
                                 int FirstSendStartnum = Regex.Matches(otdr8P0, "END").Count;
                                 if (FirstSendStartnum > 1)
@@ -711,7 +711,7 @@ namespace MetroUiDemo.PanelFolder
                             {
                                 Thread.Sleep(100);
                                 string sample = usb.ReadData();
-                                otdr8P0 += sample.Replace("\0", "").Replace("\r", " "); ;
+                                otdr8P0 += sample.Replace("\0", "").Replace("\r", " ");
 
                                 if (sample.Contains("Detect_Modem"))
                                 {
@@ -727,9 +727,9 @@ namespace MetroUiDemo.PanelFolder
                         logSave_8P(DateTime.Now.ToString()+ "8 PRO"+ otdr8P0);
 
                         string[] splits = Regex.Split(totalData, "#####LOG_START#####", RegexOptions.IgnoreCase);
-                        string _1st = string.Join(" ", splits[1]);
-                        string _2nd = string.Join(" ", splits[2]);
-                        string _3rd = string.Join(" ", splits[3]);
+                        string _1st = splits[1];
+                        string _2nd = splits[2];
+                        string _3rd = splits[3];
 
                         string _1stSample = Substring(_1st, " ", "Vbr_Current_Keep");
                         string _2ndSample = Substring(_2nd, " ", "Vbr_Current_Keep");
@@ -982,7 +982,7 @@ namespace MetroUiDemo.PanelFolder
                         metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
                     }
 
-                    Log log1 = new Log("\\QC-100P\\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                    Log log1 = new Log("\\QC-100P\\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
                     log1.WriteEntry("\r\n"+log+ "\r\n");
                 }
                 catch
@@ -1007,7 +1007,7 @@ namespace MetroUiDemo.PanelFolder
                         metroTextBoxLOG.Text = "NOSN" + DateTime.Now.ToString("yyyy-MM-dd-hh");
                     }
 
-                    Log log1 = new Log("\\QC-8P\\" + metroTextBoxLOG.Text.ToString() + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                    Log log1 = new Log("\\QC-8P\\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
                     log1.WriteEntry("\r\n" + log + "\r\n");
                 }
                 catch

@@ -262,8 +262,7 @@ namespace MetroUiDemo.PanelFolder
 
         private void MainForm_fileMessageEventHandler(object sender, FileMessageEventArgs e)
         {
-            FileMessage fileMessage = e.fileMessage;
-            SetDataGridView(fileMessage);
+            SetDataGridView(e.fileMessage);
         }
 
         List<string> lstTypes = null;
@@ -469,7 +468,7 @@ namespace MetroUiDemo.PanelFolder
                     }
                     else
                     {
-                        curveStyle(selectFileName, false, true); ;
+                        curveStyle(selectFileName, false, true);
 
                     }
                 }
@@ -492,7 +491,7 @@ namespace MetroUiDemo.PanelFolder
                 this.fileMessageEventHandler -= new FileMessageEventHandler(MainForm_fileMessageEventHandler);
                 this.fileMessageEventHandler += new FileMessageEventHandler(MainForm_fileMessageEventHandler);
                 await Task.Run(() => GetFiles(txtPath));
-                string fileName = openFileDialog.FileName.ToString();
+                string fileName = openFileDialog.FileName;
 
                 if (selectStyle.Checked)
                 {
@@ -500,7 +499,7 @@ namespace MetroUiDemo.PanelFolder
                 }
                 else
                 {
-                    curveStyle(fileName, false, true); ;
+                    curveStyle(fileName, false, true);
                 }
             }
         }
@@ -598,8 +597,7 @@ namespace MetroUiDemo.PanelFolder
                     if (SubstringCount(opmStringfinal, "#####LOG_START#####") == 1)//1310
                     {
                         string textlineString1 = Substring(opmStringfinal, "#####LOG_START#####", "Vbr_Current_Keep");
-                        string str1 = textlineString1;
-                        string[] arrayOpmData1 = str1.Split(' ');
+                        string[] arrayOpmData1 = textlineString1.Split(' ');
 
                         List<string> opm_blist1 = new List<string>();
                         foreach (string item in arrayOpmData1)
@@ -625,8 +623,8 @@ namespace MetroUiDemo.PanelFolder
                     {
                         string[] str = System.Text.RegularExpressions.Regex.Split(opmStringfinal, "#####LOG_START#####", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                        string str1 = string.Join(" ", new[] { str[1] });
-                        string str2 = string.Join(" ", new[] { str[2] });
+                        string str1 = str[1];
+                        string str2 = str[2];
 
                         string textlineString1 = Substring(str1, " ", "Vbr_Current_Keep");
                         string textlineString2 = Substring(str2, " ", "Vbr_Current_Keep");
@@ -682,9 +680,9 @@ namespace MetroUiDemo.PanelFolder
                     {
                         string[] str = System.Text.RegularExpressions.Regex.Split(opmStringfinal, "#####LOG_START#####", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-                        string str1 = string.Join(" ", new[] { str[1] });
-                        string str2 = string.Join(" ", new[] { str[2] });
-                        string str3 = string.Join(" ", new[] { str[3] });
+                        string str1 = str[1];
+                        string str2 = str[2];
+                        string str3 = str[3];
 
                         string textlineString1 = Substring(str1, " ", "Vbr_Current_Keep");
                         string textlineString2 = Substring(str2, " ", "Vbr_Current_Keep");
@@ -786,7 +784,7 @@ namespace MetroUiDemo.PanelFolder
                         }
                         else
                         {
-                            curveStyle(selectFileName, false, true); ;
+                            curveStyle(selectFileName, false, true);
                         }
                     }
                 }
@@ -825,7 +823,7 @@ namespace MetroUiDemo.PanelFolder
                         }
                         else
                         {
-                            curveStyle(selectFileName, false, true); ;
+                            curveStyle(selectFileName, false, true);
                         }
                     }
                 }

@@ -59,7 +59,7 @@ namespace MetroUiDemo
             Thread.Sleep(800);
             int i = 0;
 
-            s = this.richTextRecv.Text.ToString();
+            s = this.richTextRecv.Text;
             if (s.Contains("V"))
             {
                 Action<int> action = (data) =>
@@ -358,7 +358,7 @@ WAN 通信失败
         {
             try
             {
-                string exc = richTextRecv.Text.ToString();
+                string exc = richTextRecv.Text;
                 exc = exc.Replace("\n", " ");
                 var str4_18 = Substring(exc, "#####APD_OK##### ", "first sample finish Noise");
                 string str4 = "";
@@ -595,8 +595,8 @@ WAN 通信失败
 
         private void metroButtonSave_Click(object sender, EventArgs e)
         {
-            Log log1 = new Log(metroTextBoxLOG.Text.ToString() + ".txt");
-            log1.WriteEntry(this.richTextRecv.Text.ToString());
+            Log log1 = new Log(metroTextBoxLOG.Text + ".txt");
+            log1.WriteEntry(this.richTextRecv.Text);
         }
 
         private void richTextRecv_KeyUp(object sender, KeyEventArgs e)
@@ -624,13 +624,11 @@ WAN 通信失败
 
                         if (mgs.Contains("msh >")) 
                         {
-                            string hhh = mgs.Remove(0, 5);
-                            sp.Write(hhh);
+                            sp.Write(mgs.Remove(0, 5));
                         }
                         else
                         {
-                            string hhh = mgs;
-                            sp.Write(hhh);
+                            sp.Write(mgs);
                         }
 
                     }
@@ -668,7 +666,7 @@ WAN 通信失败
         {
             try
             {
-                sp.Write("\r\notdr dac0 " + metroTextBox_DAC.Text.ToString()+ "\r");
+                sp.Write("\r\notdr dac0 " + metroTextBox_DAC.Text+ "\r");
                 Thread.Sleep(300);
                 sp.Write("\r\notdr dac0 ok\r");
             }
@@ -685,7 +683,7 @@ WAN 通信失败
         {
             try
             {
-                sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text.ToString() + "\r");
+                sp.Write("\r\notdr vbra " + metroTextBox_vbra.Text + "\r");
             }
             catch
             {
@@ -700,7 +698,7 @@ WAN 通信失败
         {
             try
             {
-                sp.Write("\r\notdr vol " + metroTextBox_VOL.Text.ToString() + " 0\r");
+                sp.Write("\r\notdr vol " + metroTextBox_VOL.Text + " 0\r");
             }
             catch
             {
@@ -834,7 +832,7 @@ WAN 通信失败
             this.richTextRecv.Text = "";
             try
             {
-                sp.Write("\r\notdr dac3nor " + metroTextBox_dac3nor.Text.ToString() + "\r");
+                sp.Write("\r\notdr dac3nor " + metroTextBox_dac3nor.Text + "\r");
                 Thread.Sleep(300);
                 sp.Write("\r\notdr dac3nor ok\r");
             }
@@ -871,7 +869,7 @@ WAN 通信失败
             this.richTextRecv.Text = "";
             try
             {
-                sp.Write("\r\notdr vbracal1550nor " + metroTextBox1.Text.ToString() + "\r");
+                sp.Write("\r\notdr vbracal1550nor " + metroTextBox1.Text + "\r");
             }
             catch
             {
@@ -888,7 +886,7 @@ WAN 通信失败
             this.richTextRecv.Text = "";
             try
             {
-                sp.Write("\r\notdr vbracal1550att " + metroTextBox2.Text.ToString() + "\r");
+                sp.Write("\r\notdr vbracal1550att " + metroTextBox2.Text + "\r");
             }
             catch
             {
@@ -905,7 +903,7 @@ WAN 通信失败
             this.richTextRecv.Text = "";
             try
             {
-                sp.Write("\r\notdr vbracal1310 " + metroTextBox3.Text.ToString() + "\r");
+                sp.Write("\r\notdr vbracal1310 " + metroTextBox3.Text + "\r");
             }
             catch
             {
@@ -922,7 +920,7 @@ WAN 通信失败
             try
             {
                 this.cartesianChart2.Series.Clear();
-                string exc = richTextRecv.Text.ToString();
+                string exc = richTextRecv.Text;
                 exc = exc.Replace("\n", " ");
                 if (SubstringCount(exc, "#####LOG_START#####") == 1)
                 {
@@ -978,8 +976,8 @@ WAN 通信失败
                 if (SubstringCount(exc, "#####LOG_START#####") == 2)
                 {
                     string[] strAry = System.Text.RegularExpressions.Regex.Split(exc, "#####LOG_START#####",System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    string start = string.Join(" ", new string[] { strAry[1] });
-                    string end = string.Join(" ", new string[] { strAry[2] });
+                    string start = strAry[1];
+                    string end = strAry[2];
                     var first = Substring(start, " ", "Vbr_Current_Keep");
                     var second = Substring(end, " ", "Vbr_Current_Keep");
 
