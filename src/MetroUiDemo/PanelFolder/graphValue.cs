@@ -32,15 +32,15 @@ namespace MetroUiDemo.PanelFolder
 
         public double[] graphValueDouble(double[] Buffer)
         {
-            double ab = 0;
-            int Buff = Buffer.Length;
+            double sum = 0;
+            int length = Buffer.Length;
             for (int i = 0; i < 500; i++)
             {
-                ab = ab + Buffer[i + Buff - 500]; // значения за последнее время
+                sum = sum + Buffer[i + length - 500]; // значения за последнее время
             }
-            double average = ab / 500; // среднее за 500 итераций
-            double[] Bufferlog = new double[Buff];
-            for (int f = 0; f < Buff; f++)
+            double average = sum / 500; // среднее за 500 итераций
+            double[] Bufferlog = new double[length];
+            for (int f = 0; f < length; f++)
             {
                 if (Buffer[f] >= average && Buffer[f] - average < tableLog.Length)
                 {
@@ -51,8 +51,8 @@ namespace MetroUiDemo.PanelFolder
                     Bufferlog[f] = tableLog[0];
                 }
             }
-            double[] Result = new double[Buff];
-            for (int f = 0; f < Buff; f++)
+            double[] Result = new double[length];
+            for (int f = 0; f < length; f++)
             {
                 Result[f] = (65535 - Bufferlog[f]) / 1000;
             }

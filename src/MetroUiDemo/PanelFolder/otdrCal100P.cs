@@ -363,46 +363,46 @@ namespace MetroUiDemo.PanelFolder
                 string stringLog = richTextRecv.Text.Replace("\n", " ").Replace("\r", " ").Replace("\0", " ");
 
                 string first = Substring(stringLog, "#####APD_OK#####", "datalength");
-                var first1 = first.Replace("\n", " ");
-                string[] first2 = first1.Split(' ');//去掉空格
+                var firstText = first.Replace("\n", " ");
+                string[] firstItems = firstText.Split(' ');//去掉空格
 
                 string second = Substring(stringLog, "first Log finish", "second LOG finish");
-                string fourth = Substring(second, "vol_lss = 0.000000...", "datalength");
-                var r5 = fourth.Replace("\n", " ");
-                string[] all = r5.Split(' ');
+                string secondSample = Substring(second, "vol_lss = 0.000000...", "datalength");
+                var secondText = secondSample.Replace("\n", " ");
+                string[] secondItems = secondText.Split(' ');
 
-                List<string> second1 = new List<string>();
-                foreach (var second2 in first2)
+                List<string> firstList = new List<string>();
+                foreach (var item in firstItems)
                 {
-                    if (second2 != null && second2.Length != 0)
+                    if (item != null && item.Length != 0)
                     {
-                        string trimed = second2.Replace(" ", "");
-                        second1.Add(trimed);
+                        string trimed = item.Replace(" ", "");
+                        firstList.Add(trimed);
                     }
                 }
-                string[] listarray = second1.ToArray();
-                firstSampleDouble = new double[listarray.Length];
+                string[] firstArray = firstList.ToArray();
+                firstSampleDouble = new double[firstArray.Length];
                 for (int i = 0; i < firstSampleDouble.Length; i++)
                 {
-                    firstSampleDouble[i] = int.Parse(listarray[i]);
+                    firstSampleDouble[i] = int.Parse(firstArray[i]);
                 }
 
 
 
-                List<string> third1 = new List<string>();
-                foreach (var third2 in all)
+                List<string> secondList = new List<string>();
+                foreach (var item in secondItems)
                 {
-                    if (third2 != null && third2.Length != 0)
+                    if (item != null && item.Length != 0)
                     {
-                        string trimed = third2.Replace(" ", "");
-                        third1.Add(trimed);
+                        string trimed = item.Replace(" ", "");
+                        secondList.Add(trimed);
                     }
                 }
-                string[] listarray1 = third1.ToArray();
-                secondSampleDouble = new double[listarray1.Length];
+                string[] secondArray = secondList.ToArray();
+                secondSampleDouble = new double[secondArray.Length];
                 for (int j = 0; j < secondSampleDouble.Length; j++)
                 {
-                    secondSampleDouble[j] = int.Parse(listarray1[j]);
+                    secondSampleDouble[j] = int.Parse(secondArray[j]);
                 }
 
 

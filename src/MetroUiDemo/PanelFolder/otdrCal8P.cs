@@ -328,8 +328,8 @@ namespace MetroUiDemo.PanelFolder
                     {
                         sampleDouble[i] = int.Parse(sArraySplitOne[i]);
                     }
-                    graph gg = new graph(sampleDouble);
-                    cartesianChart2.Series = gg.Series;
+                    graph curve = new graph(sampleDouble);
+                    cartesianChart2.Series = curve.Series;
                     cartesianChart2.AxisX.Clear();
                     cartesianChart2.AxisX.Add(new Axis
                     {
@@ -390,8 +390,8 @@ namespace MetroUiDemo.PanelFolder
                     {
                         secondSampleDouble[i] = int.Parse(sArraySplitTwo[i]);
                     }
-                    graphTwo gg = new graphTwo(secondSampleDouble, firstSampleDouble, true, true);
-                    cartesianChart2.Series = gg.Series;
+                    graphTwo curve = new graphTwo(secondSampleDouble, firstSampleDouble, true, true);
+                    cartesianChart2.Series = curve.Series;
                     radioAllSeries8p.Visible = radioNormal1550Series8p.Visible = radioAttenuation1550Series8p.Visible = true;
                     radioAllSeries8p.Checked = true;
                     cartesianChart2.AxisX.Clear();
@@ -567,18 +567,18 @@ namespace MetroUiDemo.PanelFolder
                 cartesianChart2.AxisY[0].MaxValue = 30;
                 if (count == 1)
                 {
-                    graphTwo gg = new graphTwo(secondSampleDouble, firstSampleDouble, true, false);
-                    cartesianChart2.Series = gg.Series;
+                    graphTwo curve = new graphTwo(secondSampleDouble, firstSampleDouble, true, false);
+                    cartesianChart2.Series = curve.Series;
                 }
                 if (count == 2)
                 {
-                    graphTwo gg = new graphTwo(secondSampleDouble, firstSampleDouble, false, true);
-                    cartesianChart2.Series = gg.Series;
+                    graphTwo curve = new graphTwo(secondSampleDouble, firstSampleDouble, false, true);
+                    cartesianChart2.Series = curve.Series;
                 }
                 if (count == 3)
                 {
-                    graphTwo gg = new graphTwo(secondSampleDouble, firstSampleDouble, true, true);
-                    cartesianChart2.Series = gg.Series;
+                    graphTwo curve = new graphTwo(secondSampleDouble, firstSampleDouble, true, true);
+                    cartesianChart2.Series = curve.Series;
                 }
                 cartesianChart2.AxisX.Clear();
                 cartesianChart2.AxisX.Add(new Axis

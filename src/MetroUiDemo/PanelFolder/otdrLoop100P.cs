@@ -325,14 +325,14 @@ namespace MetroUiDemo.PanelFolder
                 });
                 task.Wait();
 
-                string TuNiu = sampleTemp.Replace("\0", "").Replace("\r", " ");
-                logSave_100P(TuNiu);
+                string totalData = sampleTemp.Replace("\0", "").Replace("\r", " ");
+                logSave_100P(totalData);
                 //截取统计量first：
-                string searchFirst = Substring(TuNiu, "#####APD_OK#####", "datalength");
+                string searchFirst = Substring(totalData, "#####APD_OK#####", "datalength");
                 string firstSampleString = searchFirst.Replace("\n", " ");
 
-                string startValue = Substring(TuNiu, "first sample finish", "first Log finish").Replace("\n", "").Replace("Noise....", "");
-                string searchSecond = Substring(TuNiu, "first Log finish", "second LOG finish");
+                string startValue = Substring(totalData, "first sample finish", "first Log finish").Replace("\n", "").Replace("Noise....", "");
+                string searchSecond = Substring(totalData, "first Log finish", "second LOG finish");
                 string searchSecond1 = Substring(searchSecond, "vol_lss = 0.000000...", "datalength");
                 string secondSampleString = searchSecond1.Replace("\n", " ");
                 #region 字符串转换为double类型的数组

@@ -360,15 +360,15 @@ WAN 通信失败
             {
                 string exc = richTextRecv.Text;
                 exc = exc.Replace("\n", " ");
-                var str4_18 = Substring(exc, "#####APD_OK##### ", "first sample finish Noise");
+                var firstSample = Substring(exc, "#####APD_OK##### ", "first sample finish Noise");
                 string str4 = "";
-                if (str4_18.Contains("datalength"))
+                if (firstSample.Contains("datalength"))
                 {
-                    str4 = str4_18.Substring(0, str4_18.IndexOf("datalength"));
+                    str4 = firstSample.Substring(0, firstSample.IndexOf("datalength"));
                 }
                 else
                 {
-                    str4 = str4_18;
+                    str4 = firstSample;
                 }
                 string[] fileStr1 = str4.Split(' ');
                 List<string> list = new List<string>();
@@ -388,16 +388,16 @@ WAN 通信失败
                 }
 
                 //获取数据，若是0.000000...  则 截取...的位置，否则取  vol_lss的位置
-                var str1_92 = Substring(exc, "first", "second sample finish Noise");
+                var secondSample = Substring(exc, "first", "second sample finish Noise");
                 string str1 = "";
-                if (str1_92.Contains("0.000000..."))
+                if (secondSample.Contains("0.000000..."))
                 {
-                    str1 = str1_92.Substring(str1_92.IndexOf("... ")+4, str1_92.Length- 4 - (str1_92.Substring(0, str1_92.IndexOf("... ")).Length));
+                    str1 = secondSample.Substring(secondSample.IndexOf("... ")+4, secondSample.Length- 4 - (secondSample.Substring(0, secondSample.IndexOf("... ")).Length));
                     
                 }
                 else
                 {
-                    str1 = str1_92.Substring(str1_92.IndexOf("vol_lss")+7, str1_92.Length - 7 - (str1_92.Substring(0, str1_92.IndexOf("vol_lss")).Length));
+                    str1 = secondSample.Substring(secondSample.IndexOf("vol_lss")+7, secondSample.Length - 7 - (secondSample.Substring(0, secondSample.IndexOf("vol_lss")).Length));
                     
                 }
                 
@@ -435,8 +435,8 @@ WAN 通信失败
 
                 if (sampleCheckBox.Checked)
                 {
-                    graph abc = new graph(data1);
-                    this.cartesianChart2.Series = abc.Series;
+                    graph curve = new graph(data1);
+                    this.cartesianChart2.Series = curve.Series;
                     this.cartesianChart2.AxisX.Clear();
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
@@ -456,9 +456,9 @@ WAN 通信失败
                 }
                 else
                 {
-                    graph abc = new graph(data);
+                    graph curve = new graph(data);
                     
-                    this.cartesianChart2.Series = abc.Series;
+                    this.cartesianChart2.Series = curve.Series;
                     this.cartesianChart2.AxisX.Clear();
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
@@ -924,18 +924,18 @@ WAN 通信失败
                 exc = exc.Replace("\n", " ");
                 if (SubstringCount(exc, "#####LOG_START#####") == 1)
                 {
-                    var str1_92 = Substring(exc, "#####LOG_START#####", "Vbr_Current_Keep");
+                    var sample = Substring(exc, "#####LOG_START#####", "Vbr_Current_Keep");
                     string str1 ;
-                    if (str1_92.Contains("Vbr_Current_Keep")) {
-                        str1 = str1_92.Substring(0, str1_92.IndexOf("Vbr_Current_Keep"));
+                    if (sample.Contains("Vbr_Current_Keep")) {
+                        str1 = sample.Substring(0, sample.IndexOf("Vbr_Current_Keep"));
                     }
-                    if (str1_92.Contains("second"))
+                    if (sample.Contains("second"))
                     {
-                        str1 = str1_92.Substring(0, str1_92.IndexOf("second"));
+                        str1 = sample.Substring(0, sample.IndexOf("second"));
                     }
                     else
                     {
-                        str1 = str1_92;
+                        str1 = sample;
                     }
 
                     string[] fileStr3 = str1.Split(' ');
@@ -957,8 +957,8 @@ WAN 通信失败
                         dataerror[i] = int.Parse(fileStr2[i]);
                     }
 
-                    graph abc = new graph(dataerror);
-                    this.cartesianChart2.Series = abc.Series;
+                    graph curve = new graph(dataerror);
+                    this.cartesianChart2.Series = curve.Series;
                     this.cartesianChart2.AxisX.Clear();
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
@@ -1018,8 +1018,8 @@ WAN 通信失败
                         secondSampleDouble[i] = int.Parse(fileStr2[i]);
                     }
 
-                    graphTwo abc = new graphTwo(secondSampleDouble, firstSampleDouble,true,true);
-                    this.cartesianChart2.Series = abc.Series;
+                    graphTwo curve = new graphTwo(secondSampleDouble, firstSampleDouble,true,true);
+                    this.cartesianChart2.Series = curve.Series;
                     this.cartesianChart2.AxisX.Clear();
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
