@@ -666,9 +666,8 @@ namespace MetroUiDemo.PanelFolder
                 MetroMessageBox.Show(this, "\r\n\r\n尝试向串口写入命令失败\r\n请重新连接设备", "信息提示", MessageBoxButtons.OK);
             }
 
-            #endregion
-
         }
+        #endregion
         /// <summary>
         /// 设置序列号
         /// </summary>
@@ -737,7 +736,6 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData(str);
                 System.Threading.Thread.Sleep(500);
-                #region 时间
                 ClosePort();
             }
             else
@@ -745,7 +743,6 @@ namespace MetroUiDemo.PanelFolder
                 MetroMessageBox.Show(this, "\r\n\r\n尝试向串口写入命令失败\r\n请重新连接设备", "信息提示", MessageBoxButtons.OK);
             }
         }
-        #endregion
 
         //一键查看所有
         private void metroButtonAllView_Click(object sender, EventArgs e)
