@@ -404,7 +404,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 string strTime = "";
                 long Hour = second / 3600;
-                long Minus = (second % 3600) / 60;
+                long Minute = (second % 3600) / 60;
                 long Second = second % 60;
                 if (Hour < 10)
                 {
@@ -415,13 +415,13 @@ namespace MetroUiDemo.PanelFolder
                     strTime = strTime + Hour.ToString();
                 }
                 strTime = strTime + ":";
-                if (Minus < 10)
+                if (Minute < 10)
                 {
-                    strTime = strTime + "0" + Minus.ToString();
+                    strTime = strTime + "0" + Minute.ToString();
                 }
                 else
                 {
-                    strTime = strTime + Minus.ToString();
+                    strTime = strTime + Minute.ToString();
                 }
                 strTime = strTime + ":";
                 if (Second < 10)
