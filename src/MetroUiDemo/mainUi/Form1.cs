@@ -951,25 +951,25 @@ WAN 通信失败
                     }
 
                     string[] fileStr2 = list3.ToArray();
-                    double[] dataerror = new double[fileStr2.Length];
-                    for (int i = 0; i < dataerror.Length; i++)
+                    double[] sampleData = new double[fileStr2.Length];
+                    for (int i = 0; i < sampleData.Length; i++)
                     {
-                        dataerror[i] = int.Parse(fileStr2[i]);
+                        sampleData[i] = int.Parse(fileStr2[i]);
                     }
 
-                    graph curve = new graph(dataerror);
+                    graph curve = new graph(sampleData);
                     this.cartesianChart2.Series = curve.Series;
                     this.cartesianChart2.AxisX.Clear();
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
                         Name = "xAxis",
                         MinValue = 0,
-                        MaxValue = dataerror.Length
+                        MaxValue = sampleData.Length
                     });
                     this.cartesianChart2.AxisX.Add(new LiveCharts.Wpf.Axis
                     {
                         MinValue = 0,
-                        MaxValue = dataerror.Length * 0.2551774412665986,
+                        MaxValue = sampleData.Length * 0.2551774412665986,
                         Foreground = Brushes.AliceBlue
                     });
                 }
