@@ -92,6 +92,10 @@ namespace MetroUiDemo.Tests
                 Action<string> clickRow = path => ui.Form.BeginInvoke(new Action(() => files.GetType().GetMethod("OnCellClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                     .Invoke(files, new object[] { new DataGridViewCellEventArgs(0, Array.IndexOf(paths(), path)) })));
 
+                // Nothing listed yet: Up and Down have no row to move from.
+                ui.Do(() => ui.Get<Button>("buttonUpCurve").PerformClick());
+                ui.Do(() => ui.Get<Button>("buttonDownCurve").PerformClick());
+
                 ui.Click("buttonReview");
                 ui.PickFile(hundred);
                 ui.WaitUntil(() => Titles(ui).Length == 2);
@@ -110,6 +114,13 @@ namespace MetroUiDemo.Tests
                 clickRow(one);
                 ui.WaitUntil(() => Titles(ui).Length == 1 && ui.Get<CartesianChart>("cartesianChart2").Series[0].Values.Count == Third.Length);
 
+                // A second review lists its folder afresh, numbered from 1.
+                ui.Click("buttonReview");
+                ui.PickFile(three);
+                ui.WaitUntil(() => Titles(ui).Length == 3);
+                Assert.Equal(new[] { three, two, one }.OrderBy(p => p), paths().OrderBy(p => p));
+                Assert.Equal(new[] { 1, 2, 3 }, ui.Do(() => files.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToInt32(r.Cells[0].Value)).ToArray()));
+
                 ui.Do(() => files.CurrentCell = files[0, 0]);
                 ui.Click("buttonDownCurve");
                 ui.WaitUntil(() => ui.Get<Label>("LabelTXT1").Text == paths()[1]);
@@ -117,6 +128,9 @@ namespace MetroUiDemo.Tests
                 ui.WaitUntil(() => ui.Get<Label>("LabelTXT1").Text == paths()[0]);
                 ui.Click("buttonUpCurve");
                 Assert.Contains("当前已是第一行", ui.CloseBox());
+
+                PanelFolder.reviewCurve review = (PanelFolder.reviewCurve)ui.Root;
+                Assert.Equal(5, System.Threading.Tasks.Task.Run(() => review.GetFiles(folder)).Result.Count);
             }
         }
 

@@ -292,13 +292,13 @@ namespace MetroUiDemo.PanelFolder
                 foreach (var strType in lstTypes)
                 {
                     files = Directory.GetFiles(strPath, "*" + strType);
-                    AddFileMessage(files);
+                    AddFileMessage(files, lstFiles);
                 }
             }
             else
             {
                 files = Directory.GetFiles(strPath);
-                AddFileMessage(files);
+                AddFileMessage(files, lstFiles);
             }
 
             string[] strDirs = Directory.GetDirectories(strPath);
@@ -307,7 +307,7 @@ namespace MetroUiDemo.PanelFolder
             {
                 try
                 {
-                    await GetFiles(strDirs[i]);
+                    lstFiles.AddRange(await GetFiles(strDirs[i]));
                 }
                 catch (UnauthorizedAccessException)
                 {
@@ -321,7 +321,7 @@ namespace MetroUiDemo.PanelFolder
             });
         }
 
-        private void AddFileMessage(string[] files)
+        private void AddFileMessage(string[] files, List<FileMessage> lstFiles)
         {
             for (int i = 0; i < files.Length; i++)
             {
@@ -331,6 +331,7 @@ namespace MetroUiDemo.PanelFolder
                 fileMessage.strFileName = Path.GetFileName(fileInfo.FullName);
                 fileMessage.strFilePath = fileInfo.FullName;
                 fileMessage.strFileType = fileInfo.Extension;
+                lstFiles.Add(fileMessage);
                 FileMessageEventArgs fileMessageEventArgs = new FileMessageEventArgs();
                 fileMessageEventArgs.fileMessage = fileMessage;
                 fileMessageEventHandler(null, fileMessageEventArgs);
@@ -371,7 +372,7 @@ namespace MetroUiDemo.PanelFolder
 
             public void WriteListToTextFile(List<string> list, string txtFile)
             {
-                FileStream fs = new FileStream(txtFile, FileMode.OpenOrCreate, FileAccess.Write);
+                FileStream fs = new FileStream(txtFile, FileMode.Create, FileAccess.Write);
                 StreamWriter strmWriter = new StreamWriter(fs);
                 strmWriter.Flush();
                 strmWriter.BaseStream.Seek(0, SeekOrigin.Begin);
@@ -488,6 +489,8 @@ namespace MetroUiDemo.PanelFolder
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 string txtPath = Path.GetDirectoryName(openFileDialog.FileName);
+                dgViewFiles.Rows.Clear();
+                intFileCount = 1;
                 this.fileMessageEventHandler -= new FileMessageEventHandler(MainForm_fileMessageEventHandler);
                 this.fileMessageEventHandler += new FileMessageEventHandler(MainForm_fileMessageEventHandler);
                 await Task.Run(() => GetFiles(txtPath));
@@ -763,6 +766,10 @@ namespace MetroUiDemo.PanelFolder
 
         private void buttonUpCurve_Click(object sender, EventArgs e)
         {
+            if (dgViewFiles.CurrentCell == null)
+            {
+                return;
+            }
             if (dgViewFiles.CurrentCell.RowIndex != 0)//给焦点
             {
                 this.dgViewFiles.CurrentCell = this.dgViewFiles[0, this.dgViewFiles.CurrentCell.RowIndex - 1];
@@ -802,6 +809,10 @@ namespace MetroUiDemo.PanelFolder
 
         private void buttonDownCurve_Click(object sender, EventArgs e)
         {
+            if (dgViewFiles.CurrentCell == null)
+            {
+                return;
+            }
             if (dgViewFiles.CurrentCell.RowIndex < dgViewFiles.Rows.Count - 1)//给焦点
             {
                 this.dgViewFiles.CurrentCell = this.dgViewFiles[0, this.dgViewFiles.CurrentCell.RowIndex + 1];
