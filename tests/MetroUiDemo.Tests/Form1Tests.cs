@@ -109,6 +109,15 @@ namespace MetroUiDemo.Tests
 
                 ui.Do(() => settings.Close());
                 ui.WaitUntil(() => ui.Form.Enabled);
+
+                // Opened again, the new settings show the window's style; the closed ones are no longer told it.
+                Form2 closed = (Form2)settings;
+                ui.Form.BeginInvoke(new Action(() => ui.Get<ToolStripMenuItem>("settingsToolStripMenuItem").PerformClick()));
+                ui.WaitUntil(() => (settings = Application.OpenForms.OfType<Form2>().FirstOrDefault()) != null && !ui.Form.Enabled);
+                Assert.Equal(MetroColorStyle.Red, ui.Do(() => settings.Controls.OfType<ComboBox>().First(c => c.Name == "comboBoxStyle").SelectedItem));
+                Assert.Equal(MetroThemeStyle.Dark, ui.Do(() => closed.Theme));
+                ui.Do(() => settings.Close());
+                ui.WaitUntil(() => ui.Form.Enabled);
                 ui.Do(() => ui.Get<ToolStripMenuItem>("exitToolStripMenuItem").PerformClick());
                 Assert.True(System.Threading.SpinWait.SpinUntil(() => ui.Form.IsDisposed, 10000));
             }

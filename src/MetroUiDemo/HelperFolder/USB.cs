@@ -19,9 +19,11 @@ namespace MetroUiDemo.HelperFolder
         /// </summary>
         public static string[] GetPorts()
         {
-            RegistryKey keyCom = Registry.LocalMachine.OpenSubKey("Hardware\\DeviceMap\\SerialComm");
-            string[] registered = keyCom == null ? new string[0] : keyCom.GetValueNames().Select(name => (string)keyCom.GetValue(name)).ToArray();
-            return SerialPort.GetPortNames().Union(registered).ToArray();
+            using (RegistryKey keyCom = Registry.LocalMachine.OpenSubKey("Hardware\\DeviceMap\\SerialComm"))
+            {
+                string[] registered = keyCom == null ? new string[0] : keyCom.GetValueNames().Select(name => (string)keyCom.GetValue(name)).ToArray();
+                return SerialPort.GetPortNames().Union(registered).ToArray();
+            }
         }
 
         /// <summary>

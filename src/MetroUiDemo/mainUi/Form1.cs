@@ -168,7 +168,7 @@ namespace MetroUiDemo
                     }
                     catch (Exception se1)
                     {
-                        MetroMessageBox.Show(this, se1.Message, "信息提示", MessageBoxButtons.OK);
+                        this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, se1.Message, "信息提示", MessageBoxButtons.OK)));
 
                     }
                     finally
@@ -179,7 +179,7 @@ namespace MetroUiDemo
                 else
                 {
 
-                    MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK);
+                    this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK)));
                 }
         }
 
@@ -212,6 +212,8 @@ namespace MetroUiDemo
             }
 
             this.Enabled = true;
+            SendMsgEvent -= new System.EventHandler(frmSetting.MainFormThemeChaned);
+            SendMsgEvent1 -= new System.EventHandler(frmSetting.MainFormStyleChaned);
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -536,6 +538,7 @@ WAN 通信失败
                     string sValue = (string)keyCom.GetValue(sName);
                     this.portComboBox1.Items.Add(sValue);
                 }
+                keyCom.Close();
             }
         }
 
@@ -741,7 +744,8 @@ WAN 通信失败
 
         private void metroButton4_Click(object sender, EventArgs e)
         {
-            metroTextBox_DAC.Text = (Convert.ToInt32(metroTextBox_DAC.Text)+3).ToString();
+            if (int.TryParse(metroTextBox_DAC.Text, out int dac))
+                metroTextBox_DAC.Text = (dac + 3).ToString();
         }
 
         private void metroButton8_Click(object sender, EventArgs e)
@@ -761,17 +765,20 @@ WAN 通信失败
 
         private void metroButton6_Click(object sender, EventArgs e)
         {
-            metroTextBox_DAC.Text = (Convert.ToInt32(metroTextBox_DAC.Text) -3).ToString();
+            if (int.TryParse(metroTextBox_DAC.Text, out int dac))
+                metroTextBox_DAC.Text = (dac - 3).ToString();
         }
 
         private void metroButton5_Click(object sender, EventArgs e)
         {
-            metroTextBox_VOL.Text = (Convert.ToInt32(metroTextBox_VOL.Text) + 1).ToString();
+            if (int.TryParse(metroTextBox_VOL.Text, out int vol))
+                metroTextBox_VOL.Text = (vol + 1).ToString();
         }
 
         private void metroButton7_Click(object sender, EventArgs e)
         {
-            metroTextBox_VOL.Text = (Convert.ToInt32(metroTextBox_VOL.Text) - 1).ToString();
+            if (int.TryParse(metroTextBox_VOL.Text, out int vol))
+                metroTextBox_VOL.Text = (vol - 1).ToString();
         }
 
       
