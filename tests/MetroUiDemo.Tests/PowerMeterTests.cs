@@ -88,6 +88,10 @@ namespace MetroUiDemo.Tests
                 Assert.Contains("成功", Press(ui, "metroButton_btMAC"));
                 Assert.Contains("FOH2612100042", Press(ui, "metroButton_readBTMAC"));
                 Device.Expect(mark, "rename FOH-8P-T1", "sys write mac FOH2612100042", "sys read mac 0");
+
+                ui.Do(() => ui.Get<System.Windows.Forms.ComboBox>("portComboBox1").Text = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "no-such-port"));
+                Assert.Contains("打开串口失败", Press(ui, "metroButton_bluetooth"));
+                Assert.Contains("请先打开串口", ui.CloseBox());
             }
         }
 
@@ -107,6 +111,10 @@ namespace MetroUiDemo.Tests
                 Assert.Contains("序列号： FOH", all);
                 Assert.Contains("1270nm 突发光： ", all);
                 Assert.Contains("1577 ： ", all);
+
+                // No name typed: the meter refuses the rename, and set-all says it failed.
+                ui.Set("metroTextBox_bluetooth", "");
+                Assert.Contains("设置失败", Press(ui, "buttonAllSet"));
             }
         }
     }

@@ -38,6 +38,7 @@ namespace MetroUiDemo.PanelFolder
                     string sValue = (string)g_RegCOM.GetValue(sName);//检索与项中指定值名相关联的数据。
                     portComboBox1.Items.Add(sValue);//添加到CombBox控件中
                 }
+                g_RegCOM.Close();
             }
         }
        // UI控件切换方法
@@ -68,6 +69,7 @@ namespace MetroUiDemo.PanelFolder
         private void ClosePort()
         {
             usb.CloseCom();
+            isOpen = false;
         }
 
         private void OpenPort()
@@ -546,6 +548,11 @@ namespace MetroUiDemo.PanelFolder
         private void metroButton_bluetooth_Click(object sender, EventArgs e)
         {
             OpenPort();
+            if (!isOpen)
+            {
+                MetroMessageBox.Show(this, "\r\n\r\n请先打开串口", "信息提示", MessageBoxButtons.OK);
+                return;
+            }
             usb.SendData("rename " + metroTextBox_bluetooth.Text + "\r");
             thread = new Thread(GetData_foh8p_opticalsaveCal);
             thread.Start();
@@ -674,6 +681,11 @@ namespace MetroUiDemo.PanelFolder
         private void metroButton_btMAC_Click(object sender, EventArgs e)
         {
             OpenPort();
+            if (!isOpen)
+            {
+                MetroMessageBox.Show(this, "\r\n\r\n请先打开串口", "信息提示", MessageBoxButtons.OK);
+                return;
+            }
             usb.SendData("sys write mac " + metroTextBox_btMAC.Text + "\r");
             thread = new Thread(GetData_foh8p_opticalsaveCal);
             thread.Start();
@@ -706,26 +718,34 @@ namespace MetroUiDemo.PanelFolder
         //一键设置所有的设置
         private void buttonAutoSet_Click(object sender, EventArgs e)
         {
+            bool done;
             if (selectLanguage.Checked == true)
             {
-                setAllConfig("sys language 0\r");
+                done = setAllConfig("sys language 0\r");
             }
             else
             {
-                setAllConfig("sys language 1\r");
+                done = setAllConfig("sys language 1\r");
             }
             // 一键设置所有蓝牙名
-            setAllConfig("rename " + metroTextBox_bluetooth.Text + "\r");
+            done &= setAllConfig("rename " + metroTextBox_bluetooth.Text + "\r");
 
             setAllConfig("sys read mac 0\r");
 
-            setAllConfig("cal save\r");
+            done &= setAllConfig("cal save\r");
 
-            MetroMessageBox.Show(this, "\r\n\r\n设置成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (done)
+            {
+                MetroMessageBox.Show(this, "\r\n\r\n设置成功", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MetroMessageBox.Show(this, "\r\n\r\n设置失败，请检查设备状况是否良好", "信息提示", MessageBoxButtons.OK);
+            }
 
         }
 
-        private void setAllConfig(string str)
+        private bool setAllConfig(string str)
         {
             OpenPort();
             if (!isOpen)
@@ -736,12 +756,15 @@ namespace MetroUiDemo.PanelFolder
             {
                 usb.SendData(str);
                 System.Threading.Thread.Sleep(500);
+                bool done = usb.ReadData().Contains("ok");
                 ClosePort();
+                return done;
             }
             else
             {
                 MetroMessageBox.Show(this, "\r\n\r\n尝试向串口写入命令失败\r\n请重新连接设备", "信息提示", MessageBoxButtons.OK);
             }
+            return false;
         }
 
         //一键查看所有
