@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using LiveCharts.WinForms;
 using LL_Controls.Controls;
+using Lwinform.Controls;
 using Xunit;
 
 namespace MetroUiDemo.Tests
@@ -75,6 +76,15 @@ namespace MetroUiDemo.Tests
                 string[] logs = Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs"), "*" + serialNumber + "*", SearchOption.AllDirectories);
                 Assert.Contains(logs, f => f.Contains("QC-100P"));
                 Assert.Contains(logs, f => f.Contains("QC-8P"));
+
+                // A log that cannot be written is told, and the curves are still drawn.
+                serialNumber = Guid.NewGuid().ToString("N");
+                Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "/logs/" + "\\QC-100P\\" + serialNumber + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
+                ui.Set("metroTextBoxLOG", serialNumber);
+                ui.Do(() => ui.Get<UCSwitch>("selectStyle").Checked = true);
+                ui.Click("btnCurveT");
+                Assert.Contains(serialNumber, ui.CloseBox(90));
+                ui.WaitUntil(() => Titles(ui).Length == 2, 90);
             }
         }
 
@@ -100,6 +110,17 @@ namespace MetroUiDemo.Tests
                 ui.Do(() => ui.Get<ComboBox>("portComboBox1").Text = port);
                 ui.Click("btnVersionC");
                 Assert.Contains("请检查仪表状况是否良好", ui.CloseBox());
+
+                // A version check while the curve is read closes the port: the progress stops with the reading.
+                MetroProgressSpinner spinner = ui.Get<MetroProgressSpinner>("metroProgressSpinner1");
+                ui.Click("btnCurveT");
+                ui.WaitUntil(() => spinner.Visible);
+                ui.Click("btnVersionC");
+                Assert.Contains("请检查仪表状况是否良好", ui.CloseBox());
+                Assert.Contains("采样超时", ui.CloseBox());
+                int progress = ui.Do(() => spinner.Value);
+                System.Threading.Thread.Sleep(1000);
+                Assert.Equal(progress, ui.Do(() => spinner.Value));
                 silent.Kill();
             }
         }

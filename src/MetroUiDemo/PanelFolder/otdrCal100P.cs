@@ -66,6 +66,8 @@ namespace MetroUiDemo.PanelFolder
                 this.Enabled = false;
             }
             this.Enabled = true;
+            SendMsgEvent -= new EventHandler(form2.MainFormThemeChaned);
+            SendMsgEvent1 -= new EventHandler(form2.MainFormStyleChaned);
         }
         #endregion
 
@@ -91,6 +93,7 @@ namespace MetroUiDemo.PanelFolder
                     portComboBox1.Items.Add(sValue);
 
                 }
+                keyCom.Close();
             }
         }
         #endregion
@@ -101,6 +104,7 @@ namespace MetroUiDemo.PanelFolder
         private void ClosePort()
         {
             usb.CloseCom();
+            isOpen = false;
         }
 
         private void OpenPort()
@@ -518,7 +522,7 @@ namespace MetroUiDemo.PanelFolder
                 }
                 catch (Exception ex)
                 {
-                    MetroMessageBox.Show(this, ex.Message, "信息提示", MessageBoxButtons.OK);
+                    this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, ex.Message, "信息提示", MessageBoxButtons.OK)));
                 }
                 finally
                 {
@@ -527,7 +531,7 @@ namespace MetroUiDemo.PanelFolder
             }
             else
             {
-                MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK);
+                this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK)));
 
             }
         }

@@ -96,6 +96,7 @@ namespace MetroUiDemo.PanelFolder
                     string sValue = (string)keyCom.GetValue(sName);
                     portComboBox1.Items.Add(sValue);
                 }
+                keyCom.Close();
             }
         }
         #endregion
@@ -470,7 +471,7 @@ namespace MetroUiDemo.PanelFolder
             if (isClosing) return;//正在关闭串口，不再等待界面
             if (!sp.IsOpen)
             {
-                MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK);
+                this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, "请打开一个串口", "信息提示", MessageBoxButtons.OK)));
                 return;
             }
             try
@@ -493,7 +494,7 @@ namespace MetroUiDemo.PanelFolder
             }
             catch (Exception ex)
             {
-                MetroMessageBox.Show(this, ex.Message, "信息提示", MessageBoxButtons.OK);
+                this.BeginInvoke(new Action(() => MetroMessageBox.Show(this, ex.Message, "信息提示", MessageBoxButtons.OK)));
             }
             finally
             {

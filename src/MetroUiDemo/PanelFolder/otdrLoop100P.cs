@@ -74,6 +74,8 @@ namespace MetroUiDemo.PanelFolder
                 this.Enabled = false;
             }
             this.Enabled = true;
+            this.SendMsgEvent -= new EventHandler(frm.MainFormThemeChaned);
+            this.SendMsgEvent1 -= new EventHandler(frm.MainFormStyleChaned);
         }
 
         private void portComboBox1_Click(object sender, EventArgs e)
@@ -95,6 +97,7 @@ namespace MetroUiDemo.PanelFolder
                     string sValue = (string)keyCom.GetValue(sName);
                     portComboBox1.Items.Add(sValue);
                 }
+                keyCom.Close();
             }
         }
 
@@ -104,6 +107,7 @@ namespace MetroUiDemo.PanelFolder
         private void ClosePort()
         {
             usb.CloseCom();
+            isOpen = false;
         }
 
         private  void OpenPort()
@@ -427,7 +431,10 @@ namespace MetroUiDemo.PanelFolder
                     Log MyLog = new Log(@"\other\otdr-100P\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + @".txt");
                     MyLog.WriteEntry("\r\n" + log + "\r\n");
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MetroMessageBox.Show(this, "\r\n\r\n" + ex.Message, "信息提示", MessageBoxButtons.OK);
+                }
             }));
         }
 
@@ -440,7 +447,10 @@ namespace MetroUiDemo.PanelFolder
                     Log MyLog = new Log(@"\other\otdr-100P\slog\" + metroTextBoxLOG.Text + "_" + DateTime.Now.ToString("yyyy-MM-dd-hh") + @".txt");
                     MyLog.WriteEntry("\r\n" + log + "\r\n");
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MetroMessageBox.Show(this, "\r\n\r\n" + ex.Message, "信息提示", MessageBoxButtons.OK);
+                }
             }));
         }
 

@@ -94,6 +94,7 @@ namespace MetroUiDemo.PanelFolder
         private void ClosePort()
         {
             usb.CloseCom();
+            isOpen = false;
         }
 
         private void OpenPort()
@@ -165,6 +166,7 @@ namespace MetroUiDemo.PanelFolder
                     string sValue = (string)keyCom.GetValue(sName);
                     this.portComboBox1.Items.Add(sValue);
                 }
+                keyCom.Close();
             }
         }
 
@@ -304,6 +306,7 @@ namespace MetroUiDemo.PanelFolder
         public void GetData_foh100_state0()
         {
             sampleTemp = "";
+            System.Timers.Timer aTimer = new System.Timers.Timer();
             try
             {
 
@@ -311,7 +314,6 @@ namespace MetroUiDemo.PanelFolder
                 ToggleProgressVisible(false);
 
                 //增加定时器
-                System.Timers.Timer aTimer = new System.Timers.Timer();
                 aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent);
                 aTimer.Interval = 250;
                 aTimer.Enabled = true;
@@ -444,6 +446,7 @@ namespace MetroUiDemo.PanelFolder
             }
             catch (Exception)
             {
+                aTimer.Stop();
                 ClosePort();
                 MetroMessageBox.Show(this, "\r\n\r\n采样超时，请检查设备状况是否良好", "Error", MessageBoxButtons.OK);
             }
@@ -657,6 +660,7 @@ namespace MetroUiDemo.PanelFolder
         private void otdr8P()
         {
             otdr8P0 = "";
+            System.Timers.Timer aTimer = new System.Timers.Timer();
             try
             {
                 if (!isOpen)
@@ -672,7 +676,6 @@ namespace MetroUiDemo.PanelFolder
                         ToggleProgressVisible(false);
 
                         //增加定时器
-                        System.Timers.Timer aTimer = new System.Timers.Timer();
                         aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent);
                         aTimer.Interval = 1000;
                         aTimer.Enabled = true;
@@ -859,6 +862,7 @@ namespace MetroUiDemo.PanelFolder
             }
             catch (Exception)
             {
+                aTimer.Stop();
                 ClosePort();
                 MetroMessageBox.Show(this, "\r\n\r\n请反馈加载曲线出错\r\n或者请重新加载数据", "信息提示", MessageBoxButtons.OK);
             }
@@ -985,9 +989,9 @@ namespace MetroUiDemo.PanelFolder
                     Log log1 = new Log("\\QC-100P\\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
                     log1.WriteEntry("\r\n"+log+ "\r\n");
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MetroMessageBox.Show(this, "\r\n\r\n" + ex.Message, "信息提示", MessageBoxButtons.OK);
                 }
             }));
         }
@@ -1010,9 +1014,9 @@ namespace MetroUiDemo.PanelFolder
                     Log log1 = new Log("\\QC-8P\\" + metroTextBoxLOG.Text + "-" + DateTime.Now.ToString("yyyy-MM-dd") + ".txt");
                     log1.WriteEntry("\r\n" + log + "\r\n");
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MetroMessageBox.Show(this, "\r\n\r\n" + ex.Message, "信息提示", MessageBoxButtons.OK);
                 }
             }));
         }
